@@ -1,0 +1,12 @@
+/*
+ * Holds divisionCode with two branch strings, branchCd and nextBranch, null when omitted.
+ */
+namespace EVDARIA.Group.Common.RequestModel
+{
+    public class TripRunningAuthVoucherDlyRequestVM
+    {
+        public string divisionCode { get; set; }
+        public string branchCd { get; set; }
+        public string nextBranch { get; set; }
+    }
+}

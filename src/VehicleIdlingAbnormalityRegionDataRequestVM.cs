@@ -1,0 +1,8 @@
+namespace EVDARIA.Group.Common.RequestModel
+{
+    public class VehicleIdlingAbnormalityRegionDataRequestVM
+    {
+        public string DivisionCode { get; set; }
+        public string RegionCode { get; set; }
+    }
+}
