@@ -21,5 +21,17 @@ namespace EVDARIA.Group.Common.Helper
             return (bytearray, FileName,ContentType);
         }
 
+        /// <summary>
+        /// To Copy the whole uploaded File into a bytes Array
+        /// </summary>
+        public static byte[] ConvIFormFiletoBytearray(this IFormFile file)
+        {
+            using (MemoryStream memoryStream = new MemoryStream())
+            {
+                file.CopyTo(memoryStream);
+                return memoryStream.ToArray();
+            }
+        }
+
     }
 }
