@@ -31,8 +31,8 @@ namespace EVDARIA.Group.Common.RequestModel
         public string TRIP_FRM_DT { get; set; }
         public string TRIP_TO_DT { get; set; }
         /// <summary>
-        /// Numeric fields are non-nullable doubles, so a value left out of the request stays at 0
-        /// rather than null.
+        /// Numeric fields other than DIESELPAYMENT are non-nullable doubles, so a value left out of
+        /// the request stays at 0 rather than null.
         /// </summary>
         public double HANDLING_EXPIN { get; set; }
         public double HANDLING_EXPOUT { get; set; }
@@ -44,7 +44,7 @@ namespace EVDARIA.Group.Common.RequestModel
         [Required(ErrorMessage = "{0} is required!")]
         public string CASH_CHEQUE { get; set; }
         [Required(ErrorMessage = "{0} is required!")]
-        public double DIESELPAYMENT { get; set; }
+        public double? DIESELPAYMENT { get; set; }
         public double TOTAL_CNSRECEIVED { get; set; }
         public string ROUTENO { get; set; }
         public double TDS { get; set; }

@@ -36,6 +36,7 @@ namespace EVDARIA.Group.Common.Tests
                 TCSNO = "T100",
                 TCSDATE = "01-12-2026",
                 CASH_CHEQUE = "C",
+                DIESELPAYMENT = 0,
                 REGIS_NO = "R-1",
                 LRY_CHASIS_NO = "CH-1"
             };
@@ -98,6 +99,17 @@ namespace EVDARIA.Group.Common.Tests
 
             ValidationResult result = Assert.Single(Validate(request));
             Assert.Equal("TCSNO is required!", result.ErrorMessage);
+        }
+
+        [Fact]
+        public void OmittedDieselPaymentIsRejectedWhileZeroIsKept()
+        {
+            TCSCLCheckSaveRequestModel request = JsonSerializer.Deserialize<TCSCLCheckSaveRequestModel>(
+                "{\"branch_code\":\"B1\",\"tcsno\":\"T1\",\"tcsdate\":\"01-12-2026\",\"cash_cheque\":\"C\",\"regis_no\":\"R-1\",\"lry_chasis_no\":\"CH-1\"}", WebOptions);
+            Assert.Equal("DIESELPAYMENT is required!", Assert.Single(Validate(request)).ErrorMessage);
+
+            request.DIESELPAYMENT = 0;
+            Assert.Empty(Validate(request));
         }
         #endregion
 
