@@ -15,10 +15,7 @@ namespace EVDARIA.Group.Common.Helper
         public static (byte[] bytefile,string fileName,string contentType) GetBytes(this IFormFile file)
         {
             // A null file fails here with NullReferenceException before any bytes are read.
-            string FileName = file.FileName;
-            string ContentType = file.ContentType;
-            byte[] bytearray = file.ConvIFormFiletoBytearray();    
-            return (bytearray, FileName,ContentType);
+            return (file.ConvIFormFiletoBytearray(), file.FileName, file.ContentType);
         }
 
         /// <summary>
